@@ -1,4 +1,5 @@
 #pragma warning disable 1591
+[assembly: global::Android.Runtime.ResourceDesignerAttribute("SC2.Droid.Resource", IsApplication=true)]
 
 namespace SC2.Droid {
 	
